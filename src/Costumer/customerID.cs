@@ -1,0 +1,10 @@
+/*
+ * Wraps a single customer id string in its customerId property.
+ */
+namespace Models.Costumer
+{
+    public class customerID
+    {
+        public string customerId { get; set; }
+    }
+}
