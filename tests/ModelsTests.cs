@@ -98,17 +98,19 @@ namespace Models.Tests
         [Fact]
         public void CartLineMultipliesQuantityByPrice()
         {
-            var line = Read<OrderItemViewModel>("{'quantity':3,'price':12500}");
+            var line = Read<OrderItemViewModel>("{'quantity':3,'price':12500,'totalProducts':87500}");
             Assert.Equal(37500, line.totalPriceOfProduct);
             Assert.Equal("37 500", line.priceStr);
-            Assert.Equal("37 500", line.totalProductsStr);
+            Assert.Equal("87 500", line.totalProductsStr);
             line.quantity = 4;
             Assert.Equal(50000, line.totalPriceOfProduct);
             Assert.Equal("50 000", line.priceStr);
-            Assert.Equal("50 000", line.totalProductsStr);
+            Assert.Equal("87 500", line.totalProductsStr);
             line.quantity = null;
             Assert.Null(line.totalPriceOfProduct);
             Assert.Null(line.priceStr);
+            Assert.Equal("87 500", line.totalProductsStr);
+            line.totalProducts = null;
             Assert.Null(line.totalProductsStr);
         }
 

@@ -2,7 +2,7 @@
  * Defines an order line with optional modifiers, plus a view model for showing a cart line. The
  * view model multiplies quantity by unit price into a line total and formats that total with
  * space-grouped thousands. The total is recomputed on each read, so changing quantity or price
- * updates every derived property at once.
+ * updates every derived property at once; totalProductsStr formats the stored totalProducts.
  */
 using System.Collections.Generic;
 
@@ -61,11 +61,11 @@ namespace Models.Order
         {
             get
             {
-                if (totalPriceOfProduct != null)
+                if (totalProducts != null)
                 {
                     System.Globalization.NumberFormatInfo nfi1 = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
                     nfi1.NumberGroupSeparator = " ";
-                    var toStr = ((double)totalPriceOfProduct).ToString("#,0", nfi1);
+                    var toStr = ((double)totalProducts).ToString("#,0", nfi1);
                     return $"{toStr}";
                 }
                 return null;
