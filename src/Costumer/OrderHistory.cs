@@ -55,8 +55,7 @@ namespace Models.Costumer
                 {
                     System.Globalization.NumberFormatInfo nfi1 = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
                     nfi1.NumberGroupSeparator = " ";
-                    var toStr = ((double)sumOfItems).ToString("#,0", nfi1);
-                    return $"{toStr}";
+                    return ((double)sumOfItems).ToString("#,0", nfi1);
                 }
                 return null;
             }

@@ -70,8 +70,7 @@ namespace Models.Costumer
                 {
                     System.Globalization.NumberFormatInfo nfi1 = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
                     nfi1.NumberGroupSeparator = " ";
-                    var toStr = ((double)priceOfDelivery).ToString("#,0", nfi1);
-                    return $"{toStr}";
+                    return ((double)priceOfDelivery).ToString("#,0", nfi1);
                 }
                 return null;
             }
@@ -115,8 +114,7 @@ namespace Models.Costumer
                 {
                     System.Globalization.NumberFormatInfo nfi1 = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
                     nfi1.NumberGroupSeparator = " ";
-                    var toStr = ((double)sumOfItems).ToString("#,0", nfi1);
-                    return $"{toStr}";
+                    return ((double)sumOfItems).ToString("#,0", nfi1);
                 }
                 return null;
             }
@@ -135,8 +133,7 @@ namespace Models.Costumer
                 {
                     System.Globalization.NumberFormatInfo nfi1 = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
                     nfi1.NumberGroupSeparator = " ";
-                    var toStr = ((double)paymentSum).ToString("#,0", nfi1);
-                    return $"{toStr}";
+                    return ((double)paymentSum).ToString("#,0", nfi1);
                 }
                 return null;
             }

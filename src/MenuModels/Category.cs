@@ -91,8 +91,7 @@ namespace Models.MenuModels
                 {
                     System.Globalization.NumberFormatInfo nfi1 = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
                     nfi1.NumberGroupSeparator = " ";
-                    var toStr = ((double)price).ToString("#,0", nfi1);
-                    return $"{toStr}";
+                    return ((double)price).ToString("#,0", nfi1);
                 }
                 return null;
             }

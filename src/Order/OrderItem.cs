@@ -33,7 +33,7 @@ namespace Models.Order
             get
             {
                 if (quantity != null && price != null)
-                    return (double)quantity * price;
+                    return quantity * price;
                 return null;
             }
         }
@@ -50,8 +50,7 @@ namespace Models.Order
                 {
                     System.Globalization.NumberFormatInfo nfi1 = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
                     nfi1.NumberGroupSeparator = " ";
-                    var toStr = ((double)totalPriceOfProduct).ToString("#,0", nfi1);
-                    return $"{toStr}";
+                    return ((double)totalPriceOfProduct).ToString("#,0", nfi1);
                 }
                 return null;
             }
@@ -65,8 +64,7 @@ namespace Models.Order
                 {
                     System.Globalization.NumberFormatInfo nfi1 = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
                     nfi1.NumberGroupSeparator = " ";
-                    var toStr = ((double)totalProducts).ToString("#,0", nfi1);
-                    return $"{toStr}";
+                    return ((double)totalProducts).ToString("#,0", nfi1);
                 }
                 return null;
             }
