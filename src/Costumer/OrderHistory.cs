@@ -53,9 +53,9 @@ namespace Models.Costumer
             get {
                 if (sumOfItems != null)
                 {
-                    System.Globalization.NumberFormatInfo nfi1 = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
-                    nfi1.NumberGroupSeparator = " ";
-                    return ((double)sumOfItems).ToString("#,0", nfi1);
+                    System.Globalization.NumberFormatInfo numberFormat = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
+                    numberFormat.NumberGroupSeparator = " ";
+                    return ((double)sumOfItems).ToString("#,0", numberFormat);
                 }
                 return null;
             }

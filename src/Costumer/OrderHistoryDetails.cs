@@ -68,9 +68,9 @@ namespace Models.Costumer
             {
                 if(priceOfDelivery != null)
                 {
-                    System.Globalization.NumberFormatInfo nfi1 = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
-                    nfi1.NumberGroupSeparator = " ";
-                    return ((double)priceOfDelivery).ToString("#,0", nfi1);
+                    System.Globalization.NumberFormatInfo numberFormat = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
+                    numberFormat.NumberGroupSeparator = " ";
+                    return ((double)priceOfDelivery).ToString("#,0", numberFormat);
                 }
                 return null;
             }
@@ -112,9 +112,9 @@ namespace Models.Costumer
             {
                 if (sumOfItems != null)
                 {
-                    System.Globalization.NumberFormatInfo nfi1 = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
-                    nfi1.NumberGroupSeparator = " ";
-                    return ((double)sumOfItems).ToString("#,0", nfi1);
+                    System.Globalization.NumberFormatInfo numberFormat = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
+                    numberFormat.NumberGroupSeparator = " ";
+                    return ((double)sumOfItems).ToString("#,0", numberFormat);
                 }
                 return null;
             }
@@ -131,9 +131,9 @@ namespace Models.Costumer
             {
                 if (paymentSum != null)
                 {
-                    System.Globalization.NumberFormatInfo nfi1 = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
-                    nfi1.NumberGroupSeparator = " ";
-                    return ((double)paymentSum).ToString("#,0", nfi1);
+                    System.Globalization.NumberFormatInfo numberFormat = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
+                    numberFormat.NumberGroupSeparator = " ";
+                    return ((double)paymentSum).ToString("#,0", numberFormat);
                 }
                 return null;
             }

@@ -89,9 +89,9 @@ namespace Models.MenuModels
             {
                 if (price != null)
                 {
-                    System.Globalization.NumberFormatInfo nfi1 = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
-                    nfi1.NumberGroupSeparator = " ";
-                    return ((double)price).ToString("#,0", nfi1);
+                    System.Globalization.NumberFormatInfo numberFormat = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
+                    numberFormat.NumberGroupSeparator = " ";
+                    return ((double)price).ToString("#,0", numberFormat);
                 }
                 return null;
             }

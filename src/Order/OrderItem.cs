@@ -48,9 +48,9 @@ namespace Models.Order
             {
                 if (totalPriceOfProduct != null)
                 {
-                    System.Globalization.NumberFormatInfo nfi1 = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
-                    nfi1.NumberGroupSeparator = " ";
-                    return ((double)totalPriceOfProduct).ToString("#,0", nfi1);
+                    System.Globalization.NumberFormatInfo numberFormat = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
+                    numberFormat.NumberGroupSeparator = " ";
+                    return ((double)totalPriceOfProduct).ToString("#,0", numberFormat);
                 }
                 return null;
             }
@@ -62,9 +62,9 @@ namespace Models.Order
             {
                 if (totalProducts != null)
                 {
-                    System.Globalization.NumberFormatInfo nfi1 = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
-                    nfi1.NumberGroupSeparator = " ";
-                    return ((double)totalProducts).ToString("#,0", nfi1);
+                    System.Globalization.NumberFormatInfo numberFormat = (System.Globalization.NumberFormatInfo)System.Globalization.CultureInfo.InvariantCulture.NumberFormat.Clone();
+                    numberFormat.NumberGroupSeparator = " ";
+                    return ((double)totalProducts).ToString("#,0", numberFormat);
                 }
                 return null;
             }
